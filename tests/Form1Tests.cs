@@ -67,14 +67,15 @@ namespace SelleVex.Tests
             ProjectWork.WriteXML(path, grid, NameBox(typed).Text);
 
             Form1 opened = new Form1(path);
+            DataGridView openedGrid = Grid(opened);
 
             Assert.Equal("Training", NameBox(opened).Text);
-            Assert.Equal(grid.Rows.Count, Grid(opened).Rows.Count);
+            Assert.Equal(grid.Rows.Count, openedGrid.Rows.Count);
             for (int i = 0; i < 2; i++)
             {
                 for (int c = 0; c < grid.Columns.Count; c++)
                 {
-                    Assert.Equal(grid.Rows[i].Cells[c].Value, Grid(opened).Rows[i].Cells[c].Value);
+                    Assert.Equal(grid.Rows[i].Cells[c].Value, openedGrid.Rows[i].Cells[c].Value);
                 }
             }
         }
