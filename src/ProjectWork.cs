@@ -85,6 +85,7 @@ namespace SelleVex
             NameTextBox.Text = doc.GetElementsByTagName("BRINERIOMatch")[0].Attributes["Name"].Value;
 
             int playercount = Convert.ToInt32(doc.GetElementsByTagName("BRINERIOMatch")[0].Attributes["Players"].Value);
+            DGV.Rows.Clear();
             if (playercount != 0)
             {
                 DGV.RowCount = playercount;

@@ -47,6 +47,10 @@ namespace SelleVex.Tests
             Assert.Equal("B18", grid.Rows[1].Cells["Runde18"].Value);
             Assert.Equal("B7a", grid.Rows[1].Cells["Runde7Wert1"].Value);
             Assert.Equal("B18e", grid.Rows[1].Cells["Runde18Wert5"].Value);
+
+            File.WriteAllText(path, "<BRINERIOMatch Name=\"Leer\" Players=\"0\" />");
+            ProjectWork.ReadXML(path, grid, NameBox(form));
+            Assert.Equal(1, grid.Rows.Count);
         }
 
         [Fact]
