@@ -28,14 +28,14 @@ namespace SelleVex
                 writer.WriteAttributeString("Name", (DGV.Rows[i].Cells[0].Value==null)?"Unknown":DGV.Rows[i].Cells[0].Value.ToString());
                 writer.WriteWhitespace("\r\n");
                 int RoundIndex = 0,
-                    getIndex = 1 + 4,
+                    getIndex = 5,
                     OverallCounter = 0;
                 // There are six steps per round, 108 in all. One step opens an Info and the next
                 // five add its attributes. getIndex starts at 5 so that the first step opens an
                 // Info.
-                while (OverallCounter < 1 * 6 * 18)
+                while (OverallCounter < 6 * 18)
                 {
-                    if (getIndex == 1 + 4)
+                    if (getIndex == 5)
                     {
                         // Attributes must come before text, so a round's total is written only
                         // when its Info is closed.
@@ -46,7 +46,7 @@ namespace SelleVex
                             writer.WriteEndElement();
                             writer.WriteWhitespace("\r\n");
                         }
-                        RoundIndex = GetColumnIndexFromRoundIndex(OverallCounter / (1 * 6), DGV);
+                        RoundIndex = GetColumnIndexFromRoundIndex(OverallCounter / 6, DGV);
                         writer.WriteWhitespace("\t");
                         writer.WriteStartElement("Info");
                         getIndex = 0;
@@ -94,21 +94,21 @@ namespace SelleVex
                 for (int i = 0; i < playercount; i++)
                 {
                     DGV.Rows[i].Cells[0].Value = doc.GetElementsByTagName("Player")[i].Attributes["Name"].Value;
-                    int getIndex = 1 + 4;
-                    for (int j = 0; j < 1 * 6 * 18; j++)
+                    int getIndex = 5;
+                    for (int j = 0; j < 6 * 18; j++)
                     {
-                        if (getIndex == 1 + 4)
+                        if (getIndex == 5)
                         {
                             // Info elements are counted across the whole file, so player i's begin
                             // at 18*i. For example, player 1, round 3 is Info 20.
-                            DGV.Rows[i].Cells[GetColumnIndexFromRoundIndex(j / (1 * 6), DGV)].Value = doc.GetElementsByTagName("Info")[j / (1 * 6) + i * 1 * 6 * 3].InnerText;
+                            DGV.Rows[i].Cells[GetColumnIndexFromRoundIndex(j / 6, DGV)].Value = doc.GetElementsByTagName("Info")[j / 6 + i * 18].InnerText;
                             getIndex = 0;
                         }
                         else
                         {
                             // Attributes are read by position, so Value0 to Value4 must stay in
                             // that order.
-                            DGV.Rows[i].Cells[GetColumnIndexFromRoundIndex((j - getIndex) / (1 * 6), DGV) + getIndex + 1].Value = doc.GetElementsByTagName("Info")[j / (1 * 6) + i * 1 * 6 * 3].Attributes[getIndex].Value;
+                            DGV.Rows[i].Cells[GetColumnIndexFromRoundIndex((j - getIndex) / 6, DGV) + getIndex + 1].Value = doc.GetElementsByTagName("Info")[j / 6 + i * 18].Attributes[getIndex].Value;
                             getIndex++;
                         }
                     }
