@@ -27,44 +27,44 @@ namespace SelleVex
                 writer.WriteStartElement("Player");
                 writer.WriteAttributeString("Name", (DGV.Rows[i].Cells[0].Value==null)?"Unknown":DGV.Rows[i].Cells[0].Value.ToString());
                 writer.WriteWhitespace("\r\n");
-                int RoundIndex = 0,
-                    getIndex = 5,
+                int RoundColumnIndex = 0,
+                    valueIndex = 5,
                     OverallCounter = 0;
                 // There are six steps per round, 108 in all. One step opens an Info and the next
-                // five add its attributes. getIndex starts at 5 so that the first step opens an
+                // five add its attributes. valueIndex starts at 5 so that the first step opens an
                 // Info.
                 while (OverallCounter < 6 * 18)
                 {
-                    if (getIndex == 5)
+                    if (valueIndex == 5)
                     {
                         // Attributes must come before text, so a round's total is written only
                         // when its Info is closed.
                         if (OverallCounter != 0)
                         {
-                            if (DGV.Rows[i].Cells[RoundIndex].Value != null)
-                                writer.WriteString(DGV.Rows[i].Cells[RoundIndex].Value.ToString());
+                            if (DGV.Rows[i].Cells[RoundColumnIndex].Value != null)
+                                writer.WriteString(DGV.Rows[i].Cells[RoundColumnIndex].Value.ToString());
                             writer.WriteEndElement();
                             writer.WriteWhitespace("\r\n");
                         }
-                        RoundIndex = GetColumnIndexFromRoundIndex(OverallCounter / 6, DGV);
+                        RoundColumnIndex = GetColumnIndexFromRoundIndex(OverallCounter / 6, DGV);
                         writer.WriteWhitespace("\t");
                         writer.WriteStartElement("Info");
-                        getIndex = 0;
+                        valueIndex = 0;
                     }
                     else
                     {
-                        if (DGV.Rows[i].Cells[RoundIndex + getIndex + 1].Value != null)
-                            writer.WriteAttributeString("Value" + getIndex.ToString(), DGV.Rows[i].Cells[RoundIndex + getIndex + 1].Value.ToString());
+                        if (DGV.Rows[i].Cells[RoundColumnIndex + valueIndex + 1].Value != null)
+                            writer.WriteAttributeString("Value" + valueIndex.ToString(), DGV.Rows[i].Cells[RoundColumnIndex + valueIndex + 1].Value.ToString());
                         else
-                            writer.WriteAttributeString("Value" + getIndex.ToString(), "0");
-                        getIndex++;
+                            writer.WriteAttributeString("Value" + valueIndex.ToString(), "0");
+                        valueIndex++;
                     }
                     OverallCounter++;
                 }
                 // The loop leaves the last round's Info open, so it is closed here, then the
                 // Player.
-                if (DGV.Rows[i].Cells[RoundIndex].Value != null)
-                    writer.WriteString(DGV.Rows[i].Cells[RoundIndex].Value.ToString());
+                if (DGV.Rows[i].Cells[RoundColumnIndex].Value != null)
+                    writer.WriteString(DGV.Rows[i].Cells[RoundColumnIndex].Value.ToString());
                 writer.WriteEndElement();
                 writer.WriteEndElement();
             }
@@ -94,22 +94,22 @@ namespace SelleVex
                 for (int i = 0; i < playercount; i++)
                 {
                     DGV.Rows[i].Cells[0].Value = doc.GetElementsByTagName("Player")[i].Attributes["Name"].Value;
-                    int getIndex = 5;
+                    int valueIndex = 5;
                     for (int j = 0; j < 6 * 18; j++)
                     {
-                        if (getIndex == 5)
+                        if (valueIndex == 5)
                         {
                             // Info elements are counted across the whole file, so player i's begin
                             // at 18*i. For example, player 1, round 3 is Info 20.
                             DGV.Rows[i].Cells[GetColumnIndexFromRoundIndex(j / 6, DGV)].Value = doc.GetElementsByTagName("Info")[j / 6 + i * 18].InnerText;
-                            getIndex = 0;
+                            valueIndex = 0;
                         }
                         else
                         {
                             // Attributes are read by position, so Value0 to Value4 must stay in
                             // that order.
-                            DGV.Rows[i].Cells[GetColumnIndexFromRoundIndex((j - getIndex) / 6, DGV) + getIndex + 1].Value = doc.GetElementsByTagName("Info")[j / 6 + i * 18].Attributes[getIndex].Value;
-                            getIndex++;
+                            DGV.Rows[i].Cells[GetColumnIndexFromRoundIndex((j - valueIndex) / 6, DGV) + valueIndex + 1].Value = doc.GetElementsByTagName("Info")[j / 6 + i * 18].Attributes[valueIndex].Value;
+                            valueIndex++;
                         }
                     }
                 }
